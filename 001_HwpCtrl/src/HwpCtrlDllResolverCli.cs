@@ -1,11 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Reflection;
 using System.Windows;
 using System.Xml.Serialization;
 using HwpDialogModule;
-using HncOfficeModule;
+using TalretecOfficeModule;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 
@@ -22,8 +23,8 @@ namespace HwpCtrl
         public HwpCtrlDllResolverCli()
         {
             string exeLocation = System.Reflection.Assembly.GetExecutingAssembly().Location;
-            // Keeps the trailing backslash, so "dir\a.dll" gives "dir\".
-            string exeFilePath = exeLocation.Substring(0, exeLocation.LastIndexOf(@"\") + 1);
+            // Keeps the trailing separator, so "dir\a.dll" gives "dir\" (and "dir/a.dll" "dir/").
+            string exeFilePath = exeLocation.Substring(0, exeLocation.LastIndexOf(Path.DirectorySeparatorChar) + 1);
 
             // These handlers serve the current domain only, not the one created in Init.
             AppDomain.CurrentDomain.AssemblyResolve += OnAssemblyResolve;
@@ -42,7 +43,7 @@ namespace HwpCtrl
         public void Init()
         {
             string exeLocation = System.Reflection.Assembly.GetExecutingAssembly().Location;
-            string exeFilePath = exeLocation.Substring(0, exeLocation.LastIndexOf(@"\") + 1);
+            string exeFilePath = exeLocation.Substring(0, exeLocation.LastIndexOf(Path.DirectorySeparatorChar) + 1);
 
             AppDomainSetup appDmSetup = new AppDomainSetup();
             appDmSetup.ApplicationBase = exeFilePath;
@@ -115,7 +116,7 @@ namespace HwpCtrl
             bool isContained = true;
             Assembly foundAssembly = null;
             string exeLocation = System.Reflection.Assembly.GetExecutingAssembly().Location; //Target Dll를 찾기 위한 경로.
-            string exeFilePath = exeLocation.Substring(0, exeLocation.LastIndexOf(@"\") + 1);
+            string exeFilePath = exeLocation.Substring(0, exeLocation.LastIndexOf(Path.DirectorySeparatorChar) + 1);
 
             AssemblyName asmName = new AssemblyName(args.Name);
 
