@@ -299,8 +299,9 @@ namespace HConfig_NEO2
                 }
 
                 int idx = 0;
-                // The selection is left unset when GetComboboxSelect reports no match.
-                if (utils.page_language.GetComboboxSelect(ref idx))
+                // The selection is left unset when GetComboboxSelect reports no match, and when
+                // the light size edition leaves the list empty.
+                if (utils.page_language.GetComboboxSelect(ref idx) && idx < comboBox_language_1.Items.Count)
                 {
                     comboBox_language_1.SelectedIndex = idx;
                 }
@@ -569,9 +570,13 @@ namespace HConfig_NEO2
                 return;
             }
 
-            // In update-only mode OK exits at once instead of showing the finish page.
+            // In update-only mode OK stores the settings and exits instead of showing the finish page.
             if (utils.is_Update_Only == true)
             {
+                if (utils.DoJobs_Page_Class() != true)
+                {
+                    utils.WriteLogging("utils.DoJobs_Page_Class() == false");
+                }
                 utils.WriteLogging("is_Update_Only : Exit HConfig...");
 
                 utils.Delete_CmdRegRgs();

@@ -108,7 +108,7 @@ namespace HConfig_NEO2
 
 			}
 
-			// Only changes the loaded XML; writing it to disk is left to the caller.
+			// SetAttributeValue writes the value to option_info.xml at once.
 			utils.optionInfoXml.SetAttributeValue(disableOpenCLNodePath, "value", disableOpenCL);
 
 			return retVal;

@@ -833,8 +833,8 @@ internal class Page_Association : Page_Classes
         SavePrevProgid(extension);
 
         utils.RegSetString(Registry.ClassesRoot, extension, "", progid);
-        utils.RegSetString(Registry.CurrentUser, "Software\\\\Microsoft\\\\Windows\\\\CurrentVersion\\\\Explorer\\\\FileExts\\\\" + extension, "Application", progid);
-        utils.RegDeleteKey(Registry.CurrentUser, "Software\\\\Microsoft\\\\Windows\\\\CurrentVersion\\\\Explorer\\\\FileExts\\\\" + extension + "\\\\UserChoice");
+        utils.RegSetString(Registry.CurrentUser, "Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\FileExts\\" + extension, "Application", progid);
+        utils.RegDeleteKey(Registry.CurrentUser, "Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\FileExts\\" + extension + "\\UserChoice");
     }
     #endregion
     #region SavePrevProgid(string extension):void

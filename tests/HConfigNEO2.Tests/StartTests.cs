@@ -1,5 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
+using HConfig_NEO2;
+using HConfig_NEO2.Properties;
 using Xunit;
 
 namespace HConfigNEO2.Tests
@@ -22,6 +24,46 @@ namespace HConfigNEO2.Tests
                 form.Press("panel_2_Click");
                 Assert.True(form.Get<Panel>("panel_Main").Visible);
                 Assert.Equal("Hwp", form.Get<TabControl>("tabControl1").SelectedTab.Tag);
+            }
+        }
+    
+        [Fact]
+        public void TheEditionChoosesBetweenTheThemeAndTheLanguagePage()
+        {
+            Wizard.Install("--tfoffice");
+            using (var form = Wizard.Open())
+            {
+                Assert.DoesNotContain("Theme", form.TabTags());
+                Assert.Contains("Language", form.TabTags());
+                Assert.Equal(14, form.Get<ComboBox>("comboBox_language_1").Items.Count);
+                Assert.Equal("en-US", Utils.Instance().cultureNameList[form.Get<ComboBox>("comboBox_language_1").SelectedIndex]);
+            }
+
+            Wizard.SetValue(Wizard.OptionInfo, "/root/Common/OptionInfo/LightSize", "1");
+            using (var form = Wizard.Open())
+            {
+                Assert.Empty(form.Get<ComboBox>("comboBox_language_1").Items);
+            }
+        }
+
+        [Fact]
+        public void TheFirstInstalledProductsCultureSetsTheWizardsCultureAndArabicIsRightToLeft()
+        {
+            Wizard.Install("--culture", "ar-SA");
+            Wizard.SetValue(Wizard.UserThemeInfo, "/root/HCell/ThemeInfo/CultureName", "ja-JP");
+            using (var form = Wizard.Open())
+            {
+                Assert.Equal("ar-SA", Utils.Instance().cultureName);
+                Assert.Equal("ar-SA", Resources.Culture.Name);
+                Assert.Equal(RightToLeft.Yes, form.RightToLeft);
+                Assert.True(form.RightToLeftLayout);
+            }
+
+            Wizard.Install("--culture", "ja-JP");
+            using (var form = Wizard.Open())
+            {
+                Assert.Equal("ja-JP", Resources.Culture.Name);
+                Assert.Equal(RightToLeft.No, form.RightToLeft);
             }
         }
     }

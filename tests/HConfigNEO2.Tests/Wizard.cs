@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
+using Microsoft.Win32;
 using HConfig_NEO2;
 using Xunit;
 
@@ -78,9 +79,54 @@ namespace HConfigNEO2.Tests
             Application.DoEvents();
         }
 
+        internal static void Select(this MainForm form, string comboBox, string item)
+        {
+            ComboBox box = form.Get<ComboBox>(comboBox);
+            box.SelectedIndex = box.Items.IndexOf(item);
+            form.Press(comboBox + "_SelectionChangeCommitted");
+        }
+
+        /// <summary>
+        /// Presses a handler that may show a message box, closes the box and gives its caption.
+        /// </summary>
+        internal static string PressAnswering(this MainForm form, string handler)
+        {
+            string caption = null;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 300 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                    {
+                        caption = open.Text;
+                        open.Close();
+                    }
+                };
+                timer.Start();
+                form.Press(handler);
+            }
+            return caption;
+        }
+
         internal static string[] TabTags(this MainForm form)
         {
             return form.Get<TabControl>("tabControl1").TabPages.Cast<TabPage>().Select(p => (string)p.Tag).ToArray();
+        }
+
+        internal static string HKCU(string key, string name)
+        {
+            using (RegistryKey opened = Registry.CurrentUser.OpenSubKey(key))
+            {
+                return opened == null ? null : (string)opened.GetValue(name);
+            }
+        }
+
+        internal static string HKLM(string key, string name)
+        {
+            using (RegistryKey opened = Registry.LocalMachine.OpenSubKey(key))
+            {
+                return opened == null ? null : (string)opened.GetValue(name);
+            }
         }
 
         internal static string Value(string file, string nodePath)
