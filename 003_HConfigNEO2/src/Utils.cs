@@ -506,10 +506,13 @@ namespace HConfig_NEO2
          // Probing follows cultureNameList order, so en-US wins whenever its folder exists.
          // Example: with ko-KR and en-US both present the result is "en-US". Reordering that list
          // changes the result.
+         // Without any such folder the result is false, so the product default applies.
+         ret = false;
          foreach ( string tmp in cultureNameList ) {
             string checkPath = utilsPath + tmp + "\\" + hconfigResourceDllName;
             if ( File.Exists( checkPath ) ) {
                cultureName = tmp;
+               ret = true;
                break;
             }
          }
