@@ -352,7 +352,8 @@ namespace HConfig_NEO2
         {
             bool ret = true;
 
-            foreach (TabPage curPage in this.tabControl1.TabPages)
+            // A copy of the pages is walked, so removing one does not skip the next.
+            foreach (TabPage curPage in new System.Collections.ArrayList(this.tabControl1.TabPages))
             {
                 if (curPage.Name != this.tabPage_Update.Name)
                 {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -38,7 +39,38 @@ namespace HConfigNEO2.Tests
             File.Delete(HelperLog);
         }
 
+        /// <summary>
+        /// Runs another program. Mono keeps the registry keys it opened in memory, per process: ours
+        /// are written out before the other program runs and read afresh after it.
+        /// </summary>
         internal static int Run(string exe, params string[] args)
+        {
+            Type handler = typeof(object).Assembly.GetType("Microsoft.Win32.KeyHandler");
+            Hashtable handlers = (Hashtable)handler.GetField("dir_to_handler", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            lock (handler)
+            {
+                foreach (object opened in handlers.Values)
+                {
+                    handler.GetMethod("Flush").Invoke(opened, null);
+                }
+            }
+            try
+            {
+                return RunProcess(exe, args);
+            }
+            finally
+            {
+                lock (handler)
+                {
+                    foreach (string dir in handlers.Keys.Cast<string>().Where(d => Path.GetFileName(d) == Path.GetFileName(d).ToLowerInvariant()).ToList())
+                    {
+                        handlers.Remove(dir);
+                    }
+                }
+            }
+        }
+
+        private static int RunProcess(string exe, params string[] args)
         {
             ProcessStartInfo start = new ProcessStartInfo(exe, string.Join(" ", args.Select(a => "\"" + a + "\""))) { UseShellExecute = false };
             using (Process process = Process.Start(start))
