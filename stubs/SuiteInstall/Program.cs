@@ -66,7 +66,8 @@ namespace SuiteInstall
             // The wizard hands "...HOffice100\bin\" to its helpers as their working folder, and
             // chdir keeps the last backslash: a link of that name lets them run in bin.
             string binLink = path + "HOffice100/bin\\";
-            if (!Directory.Exists(binLink) && symlink("bin", binLink) != 0)
+            const int EEXIST = 17;
+            if (symlink("bin", binLink) != 0 && Marshal.GetLastWin32Error() != EEXIST)
             {
                 throw new IOException("symlink failed: " + Marshal.GetLastWin32Error());
             }
