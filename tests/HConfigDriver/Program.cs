@@ -33,7 +33,7 @@ namespace HConfigDriver
                 }
                 else
                 {
-                    ((ButtonBase)control).GetType().GetProperty("Checked").SetValue(control, bool.Parse(parts[1]));
+                    control.GetType().GetProperty("Checked").SetValue(control, bool.Parse(parts[1]));
                 }
                 Application.DoEvents();
             }

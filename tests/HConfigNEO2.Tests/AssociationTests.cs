@@ -10,14 +10,6 @@ namespace HConfigNEO2.Tests
     {
         private const string FileExts = @"Software\Microsoft\Windows\CurrentVersion\Explorer\FileExts\";
 
-        private static string ProgId(string extension)
-        {
-            using (RegistryKey key = Registry.ClassesRoot.OpenSubKey(extension))
-            {
-                return (string)key.GetValue("");
-            }
-        }
-
         private static string[] OpenWith(string extension)
         {
             using (RegistryKey key = Registry.ClassesRoot.OpenSubKey(extension + @"\OpenWithProgids"))
@@ -51,12 +43,12 @@ namespace HConfigNEO2.Tests
             }
             foreach (string extension in new[] { ".hwp", ".hwpx", ".doc", ".docx", ".odt" })
             {
-                Assert.Equal("Word.Document.odt.100", ProgId(extension));
+                Assert.Equal("Word.Document.odt.100", Wizard.HKCR(extension, ""));
             }
             Assert.Contains("Hwp.Document.100", OpenWith(".hwp"));
             Assert.Equal("Word.Document.odt.100", Wizard.HKCU(FileExts + ".hwp", "Application"));
             Assert.Null(Registry.CurrentUser.OpenSubKey(FileExts + @".hwp\UserChoice"));
-            Assert.Equal("HCell.Document.xls.100", ProgId(".xls"));
+            Assert.Equal("HCell.Document.xls.100", Wizard.HKCR(".xls", ""));
 
             using (var form = Wizard.Open())
             {
@@ -64,9 +56,9 @@ namespace HConfigNEO2.Tests
                 Pick(form, ".hwp", "TALRETEC 한글");
                 form.Press("button_OK_Click");
             }
-            Assert.Equal("Hwp.Document.100", ProgId(".hwp"));
+            Assert.Equal("Hwp.Document.100", Wizard.HKCR(".hwp", ""));
             Assert.Contains("Word.Document.odt.100", OpenWith(".hwp"));
-            Assert.Equal("Word.Document.odt.100", ProgId(".doc"));
+            Assert.Equal("Word.Document.odt.100", Wizard.HKCR(".doc", ""));
         }
     }
 }

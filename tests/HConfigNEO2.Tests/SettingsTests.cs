@@ -73,10 +73,7 @@ namespace HConfigNEO2.Tests
             {
                 Assert.Equal("ja-JP", Wizard.Value(Wizard.UserThemeInfo, "/root/" + product + "/ThemeInfo/CultureName"));
             }
-            using (var shellNew = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@".docx\ShellNew"))
-            {
-                Assert.Equal("NoName_ja-JP.docx", shellNew.GetValue("FileName"));
-            }
+            Assert.Equal("NoName_ja-JP.docx", Wizard.HKCR(@".docx\ShellNew", "FileName"));
         }
 
         [Fact]

@@ -145,17 +145,15 @@ namespace HConfigNEO2.Tests
             return form.Get<TabControl>("tabControl1").TabPages.Cast<TabPage>().Select(p => (string)p.Tag).ToArray();
         }
 
-        internal static string HKCU(string key, string name)
-        {
-            using (RegistryKey opened = Registry.CurrentUser.OpenSubKey(key))
-            {
-                return opened == null ? null : (string)opened.GetValue(name);
-            }
-        }
+        internal static string HKCU(string key, string name) => Read(Registry.CurrentUser, key, name);
 
-        internal static string HKLM(string key, string name)
+        internal static string HKLM(string key, string name) => Read(Registry.LocalMachine, key, name);
+
+        internal static string HKCR(string key, string name) => Read(Registry.ClassesRoot, key, name);
+
+        private static string Read(RegistryKey root, string key, string name)
         {
-            using (RegistryKey opened = Registry.LocalMachine.OpenSubKey(key))
+            using (RegistryKey opened = root.OpenSubKey(key))
             {
                 return opened == null ? null : (string)opened.GetValue(name);
             }
