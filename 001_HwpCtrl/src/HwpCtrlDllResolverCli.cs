@@ -26,13 +26,15 @@ namespace HwpCtrl
             // Keeps the trailing separator, so "dir\a.dll" gives "dir\" (and "dir/a.dll" "dir/").
             string exeFilePath = exeLocation.Substring(0, exeLocation.LastIndexOf(Path.DirectorySeparatorChar) + 1);
 
-            // These handlers serve the current domain only, not the one created in Init.
+            // These handlers serve the current domain only, not the one created in Init, until Dispose.
             AppDomain.CurrentDomain.AssemblyResolve += OnAssemblyResolve;
             AppDomain.CurrentDomain.AssemblyLoad += OnAssemblyLoad;
         }
 
         private void ReleaseManaged()
         {
+            AppDomain.CurrentDomain.AssemblyResolve -= OnAssemblyResolve;
+            AppDomain.CurrentDomain.AssemblyLoad -= OnAssemblyLoad;
             ReleaseUnmanaged();
         }
 

@@ -488,15 +488,15 @@ namespace HConfig_NEO2
         {
             if (folderBrowser_hwp.ShowDialog() == DialogResult.OK)
             {
+                int pathRight = str_hwp_path.Right;
                 str_hwp_path.Text = folderBrowser_hwp.SelectedPath;
                 utils.page_hwp.workPath = folderBrowser_hwp.SelectedPath;
 
                 if (utils.is_RTL_cultureName == true)
                 {
-                    // In right-to-left cultures the label's Left is mirrored inside the panel. For
-                    // a 400-wide panel and a label at Left 20, Width 150, Left becomes 230. Each
-                    // new folder pick mirrors again from the current position.
-                    str_hwp_path.Left = panel_hwp_1.Width - (str_hwp_path.Left + str_hwp_path.Width);
+                    // In right-to-left cultures the label was mirrored inside the panel at start, so
+                    // it keeps its right edge there and the new text grows to the left.
+                    str_hwp_path.Left = pathRight - str_hwp_path.Width;
                     utils.WriteLogging("str_hwp_path.Left[" + str_hwp_path.Left + "]");
                 }
             }
@@ -899,11 +899,12 @@ namespace HConfig_NEO2
                     comboBox_association_1.Items.Add(defaultStr);
                     comboBox_association_1.SelectedIndex = 0;
 
+                    // GetProgInfo clears progid2Progname on every call, so the programs of every
+                    // extension of the group are gathered here and added after the last
+                    // extension's own, which the selection handler's reverse lookup tries first.
+                    var groupProgid2Progname = new System.Collections.Generic.Dictionary<string, string>();
                     foreach (TreeNode node in selectedItem.Nodes)
                     {
-                        // GetProgInfo clears progid2Progname on every call, so the inner loop only
-                        // sees the programs for this one extension. Programs found for earlier
-                        // extensions are still kept in the combo box through the Contains check.
                         GetProgInfo(node.Text);
                         foreach (System.Collections.Generic.KeyValuePair<string, string> elem in progid2Progname)
                         {
@@ -912,7 +913,19 @@ namespace HConfig_NEO2
                                 comboBox_association_1.Items.Add(elem.Value);
                             }
 
+                            if (!groupProgid2Progname.ContainsKey(elem.Key))
+                            {
+                                groupProgid2Progname.Add(elem.Key, elem.Value);
+                            }
+
                             comboBox_association_1.SelectedIndex = 0;
+                        }
+                    }
+                    foreach (System.Collections.Generic.KeyValuePair<string, string> elem in groupProgid2Progname)
+                    {
+                        if (!progid2Progname.ContainsKey(elem.Key))
+                        {
+                            progid2Progname.Add(elem.Key, elem.Value);
                         }
                     }
                 }
@@ -946,8 +959,10 @@ namespace HConfig_NEO2
             // An extension that has no key under HKEY_CLASSES_ROOT yields no programs.
             if (selectedExtension.Length != 0)
             {
-                if (Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(selectedExtension) != null)
+                Microsoft.Win32.RegistryKey extensionKey = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(selectedExtension);
+                if (extensionKey != null)
                 {
+                    extensionKey.Close();
                     // Nothing is listed when the viewer is installed, so the combo box then holds
                     // only the default entry on group nodes and is empty on single extensions.
                     if (!utils.installed_Viewer100)
@@ -1028,10 +1043,10 @@ namespace HConfig_NEO2
                             if (key != null && partialProgId != null)
                             {
                                 AddProgid2Progname(partialProgId, partialProgId + "\\shell\\open\\command");
-                                if (key != null)
-                                {
-                                    key.Close();
-                                }
+                            }
+                            if (key != null)
+                            {
+                                key.Close();
                             }
                         }
 
@@ -1174,6 +1189,11 @@ namespace HConfig_NEO2
                 {
                     fvi = System.Diagnostics.FileVersionInfo.GetVersionInfo(path);
                     strName = fvi.FileDescription;
+                    // A program without a FileDescription has no name to list.
+                    if (strName == null)
+                    {
+                        return;
+                    }
                 }
                 else
                 {

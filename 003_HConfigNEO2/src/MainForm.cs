@@ -210,6 +210,7 @@ namespace HConfig_NEO2
 
             _textBrush.Dispose();
             _textBrush1.Dispose();
+            _sf.Dispose();
         }
 
         /// <summary>
@@ -225,7 +226,7 @@ namespace HConfig_NEO2
         }
 
         /// <summary>
-        /// Draws a 1-pixel light gray line on all four sides of the paint clip rectangle, with
+        /// Draws a 1-pixel light gray line on all four sides of the control's client area, with
         /// every side given the same color, width and style.
         /// </summary>
         private void draw_border(object sender, PaintEventArgs e)
@@ -233,7 +234,7 @@ namespace HConfig_NEO2
             int Border_width = 1;
             Color C = Color.FromArgb(216, 216, 216);
 
-            ControlPaint.DrawBorder(e.Graphics, e.ClipRectangle
+            ControlPaint.DrawBorder(e.Graphics, ((Control)sender).ClientRectangle
                 , C, Border_width, ButtonBorderStyle.Solid  // 왼쪽 라인
                 , C, Border_width, ButtonBorderStyle.Solid  // 위쪽 라인
                 , C, Border_width, ButtonBorderStyle.Solid  // 오른쪽 라인
@@ -252,9 +253,9 @@ namespace HConfig_NEO2
 
                 if (utils.is_RTL_cultureName)
                 {
-                    // In RTL the panel's X runs from the right edge, so it is converted to a
-                    // distance from the form's left edge before mapping to screen coordinates. For
-                    // example, with a form 600 wide, e.X=100 becomes 500.
+                    // In RTL the form's layout is mirrored (its X runs from the right edge) but the
+                    // panel's is not, so the panel's X is converted to the form's before mapping
+                    // through the form. For example, with a form 600 wide, e.X=100 becomes 500.
                     _x = this.Width - e.X;
                 }
                 else
@@ -275,6 +276,7 @@ namespace HConfig_NEO2
             // over the panel never moves the window.
             if (utils.is_TopPanel_Dragged)
             {
+                // Mapped through the panel, whose layout is never mirrored, so e.X needs no change.
                 Point newPoint = Panel_top.PointToScreen(new Point(e.X, e.Y));
                 // Applying the stored offset keeps the same spot of the panel under the cursor.
                 // Without it, the form's top-left corner would jump to the cursor.
@@ -700,19 +702,22 @@ namespace HConfig_NEO2
             // dropdown list.
             if ((e.State & DrawItemState.ComboBoxEdit) == DrawItemState.ComboBoxEdit)
             {
-                e.Graphics.FillRectangle(new SolidBrush(Color.White), e.Bounds);
+                e.Graphics.FillRectangle(Brushes.White, e.Bounds);
                 e.Graphics.DrawString(comboBox_theme_1.Items[e.Index].ToString(), this.Font, Brushes.Black, new RectangleF(e.Bounds.X, e.Bounds.Y + 2, e.Bounds.Width, e.Bounds.Height));
             }
             else
             {
-                e.Graphics.FillRectangle(new SolidBrush(Color.White), e.Bounds);
+                e.Graphics.FillRectangle(Brushes.White, e.Bounds);
                 e.Graphics.DrawString(comboBox_theme_1.Items[e.Index].ToString(), this.Font, Brushes.Black, new RectangleF(e.Bounds.X + 1, e.Bounds.Y + 1, e.Bounds.Width, e.Bounds.Height));
 
                 // The selected item is painted twice: first plain, then covered by the highlight
                 // fill and drawn again on top.
                 if ((e.State & DrawItemState.Selected) != 0)
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(192, 205, 236)), e.Bounds);
+                    using (SolidBrush selectedBrush = new SolidBrush(Color.FromArgb(192, 205, 236)))
+                    {
+                        e.Graphics.FillRectangle(selectedBrush, e.Bounds);
+                    }
                     e.Graphics.DrawString(comboBox_theme_1.Items[e.Index].ToString(), this.Font, Brushes.Black, new RectangleF(e.Bounds.X + 1, e.Bounds.Y + 1, e.Bounds.Width, e.Bounds.Height));
                 }
             }
@@ -728,19 +733,19 @@ namespace HConfig_NEO2
 
             if ((e.State & DrawItemState.ComboBoxEdit) == DrawItemState.ComboBoxEdit)
             {
-                e.Graphics.FillRectangle(new SolidBrush(Color.White), e.Bounds);
+                e.Graphics.FillRectangle(Brushes.White, e.Bounds);
                 e.Graphics.DrawString(comboBox_language_1.Items[e.Index].ToString(), this.Font, Brushes.Black, new RectangleF(e.Bounds.X + 1, e.Bounds.Y + 1, e.Bounds.Width, e.Bounds.Height));
             }
             else
             {
-                e.Graphics.FillRectangle(new SolidBrush(Color.White), e.Bounds);
+                e.Graphics.FillRectangle(Brushes.White, e.Bounds);
                 e.Graphics.DrawString(comboBox_language_1.Items[e.Index].ToString(), this.Font, Brushes.Black, new RectangleF(e.Bounds.X + 1, e.Bounds.Y + 1, e.Bounds.Width, e.Bounds.Height));
 
                 // Selected list rows use a SteelBlue fill with white text. The edit portion always
                 // stays white with black text.
                 if ((e.State & DrawItemState.Selected) != 0)
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(Color.SteelBlue), e.Bounds);
+                    e.Graphics.FillRectangle(Brushes.SteelBlue, e.Bounds);
                     e.Graphics.DrawString(comboBox_language_1.Items[e.Index].ToString(), this.Font, Brushes.White, new RectangleF(e.Bounds.X + 1, e.Bounds.Y + 1, e.Bounds.Width, e.Bounds.Height));
                 }
             }
@@ -756,18 +761,18 @@ namespace HConfig_NEO2
 
             if ((e.State & DrawItemState.ComboBoxEdit) == DrawItemState.ComboBoxEdit)
             {
-                e.Graphics.FillRectangle(new SolidBrush(Color.White), e.Bounds);
+                e.Graphics.FillRectangle(Brushes.White, e.Bounds);
                 e.Graphics.DrawString(comboBox_association_1.Items[e.Index].ToString(), this.Font, Brushes.Black, new RectangleF(e.Bounds.X + 1, e.Bounds.Y + 1, e.Bounds.Width, e.Bounds.Height));
             }
             else
             {
-                e.Graphics.FillRectangle(new SolidBrush(Color.White), e.Bounds);
+                e.Graphics.FillRectangle(Brushes.White, e.Bounds);
                 e.Graphics.DrawString(comboBox_association_1.Items[e.Index].ToString(), this.Font, Brushes.Black, new RectangleF(e.Bounds.X + 1, e.Bounds.Y + 1, e.Bounds.Width, e.Bounds.Height));
 
                 // Same selection look as the language box: a SteelBlue fill with white text.
                 if ((e.State & DrawItemState.Selected) != 0)
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(Color.SteelBlue), e.Bounds);
+                    e.Graphics.FillRectangle(Brushes.SteelBlue, e.Bounds);
                     e.Graphics.DrawString(comboBox_association_1.Items[e.Index].ToString(), this.Font, Brushes.White, new RectangleF(e.Bounds.X + 1, e.Bounds.Y + 1, e.Bounds.Width, e.Bounds.Height));
                 }
             }

@@ -246,14 +246,15 @@ namespace HConfig_NEO2
 				this.isUserdataDefaultChecked = true;
 			}
 
-			// HCell 워크폴더 값 레지에 저장
-			utils.RegSetString(Registry.CurrentUser, regHKCUCellAppstate, regNameStartFileFolder, workPath);
-
 			// 모두 밀어버리기
+			// The work folder lies under this key, so it is written after the reset.
 			if (isAppDefaultChecked)
 			{
 				utils.RegDeleteKey(Registry.CurrentUser, regHKCUCell);
 			}
+
+			// HCell 워크폴더 값 레지에 저장
+			utils.RegSetString(Registry.CurrentUser, regHKCUCellAppstate, regNameStartFileFolder, workPath);
 
 
 			// 대단위 통합문서 모드에서 HCellAxReg.exe 실행

@@ -326,7 +326,8 @@ namespace HConfig_NEO2
 				}
 			}
 
-			return true;
+			// A bin themeInfo.xml that is missing or does not load gives no name either.
+			return !string.IsNullOrEmpty(defaultCultureName);
 		}
     }
 }

@@ -420,9 +420,9 @@ namespace HConfig_NEO2
          string tmp = "";
 
          // The registered Path value must end with a backslash. Example: "C:\Suite\" gives
-         // "C:\Suite\HOffice100\bin\". Returns true even when the value can't be read, leaving
+         // "C:\Suite\HOffice100\bin\". Returns true even when the key or value is missing, leaving
          // binPath empty, so callers test the string rather than the result.
-         if ( RegGetString( Registry.LocalMachine, regInstInfoHOffice, "Path", ref tmp ) ) {
+         if ( RegGetString( Registry.LocalMachine, regInstInfoHOffice, "Path", ref tmp ) && tmp.Length != 0 ) {
             binPath = tmp + "HOffice100\\bin\\";
          }
          else {
@@ -438,7 +438,7 @@ namespace HConfig_NEO2
 
          string tmp = "";
          // Same rule as GetBinPath. Example: "C:\Suite\" gives "C:\Suite\TalretecUtils\".
-         if ( RegGetString( Registry.LocalMachine, regInstInfoHOffice, "Path", ref tmp ) ) {
+         if ( RegGetString( Registry.LocalMachine, regInstInfoHOffice, "Path", ref tmp ) && tmp.Length != 0 ) {
             utilsPath = tmp + "TalretecUtils\\";
          }
          else {
@@ -759,11 +759,12 @@ namespace HConfig_NEO2
 
          // Info : binPath, utilsPath
 
-         DirectoryInfo binPathDic = new DirectoryInfo( exePath );
-         DirectoryInfo utilsPathDic = new DirectoryInfo( utilsPath );
+         // A folder that is missing (no install path) holds no program to check.
+         DirectoryInfo binPathDic = Directory.Exists( exePath ) ? new DirectoryInfo( exePath ) : null;
+         DirectoryInfo utilsPathDic = Directory.Exists( utilsPath ) ? new DirectoryInfo( utilsPath ) : null;
 
-         FileSystemInfo[] binPathApps = binPathDic.GetFileSystemInfos( "*.exe" );
-         FileSystemInfo[] utilsPathApps = utilsPathDic.GetFileSystemInfos( "*.exe" );
+         FileSystemInfo[] binPathApps = binPathDic != null ? binPathDic.GetFileSystemInfos( "*.exe" ) : new FileSystemInfo[ 0 ];
+         FileSystemInfo[] utilsPathApps = utilsPathDic != null ? utilsPathDic.GetFileSystemInfos( "*.exe" ) : new FileSystemInfo[ 0 ];
 
          foreach ( FileSystemInfo app in binPathApps ) {
             try {
@@ -929,6 +930,11 @@ namespace HConfig_NEO2
             ErrorLogging( ex );
             return false;
          }
+         finally {
+            if ( subKeyHandle != null ) {
+               subKeyHandle.Close();
+            }
+         }
 
          return true;
       }
@@ -961,6 +967,11 @@ namespace HConfig_NEO2
             ErrorLogging( ex );
             return false;
          }
+         finally {
+            if ( subKeyHandle != null ) {
+               subKeyHandle.Close();
+            }
+         }
 
          return true;
       }
@@ -988,7 +999,7 @@ namespace HConfig_NEO2
             else {
                // CreateSubKey also creates any missing parent keys. The key is then reopened
                // writable before the value is written.
-               key.CreateSubKey( subKey ); // Reg Key Create+++
+               key.CreateSubKey( subKey ).Close(); // Reg Key Create+++
                baseKey = key.OpenSubKey( subKey, true ); // true=rw, false = read_only
                if ( baseKey != null ) {
                   baseKey.SetValue( name, setValue );
@@ -1001,6 +1012,11 @@ namespace HConfig_NEO2
          catch ( Exception ex ) {
             ErrorLogging( ex );
             return false;
+         }
+         finally {
+            if ( baseKey != null ) {
+               baseKey.Close();
+            }
          }
 
          return true;
@@ -1025,7 +1041,7 @@ namespace HConfig_NEO2
                baseKey.SetValue( name, setValue );
             }
             else {
-               key.CreateSubKey( subKey ); // Reg Key Create+++
+               key.CreateSubKey( subKey ).Close(); // Reg Key Create+++
                baseKey = key.OpenSubKey( subKey, true ); // true=rw, false = read_only
                if ( baseKey != null ) {
                   baseKey.SetValue( name, setValue );
@@ -1038,6 +1054,11 @@ namespace HConfig_NEO2
          catch ( Exception ex ) {
             ErrorLogging( ex );
             return false;
+         }
+         finally {
+            if ( baseKey != null ) {
+               baseKey.Close();
+            }
          }
 
          return true;
@@ -1075,7 +1096,7 @@ namespace HConfig_NEO2
 
          try {
             // OpenSubKey is not needed
-            key.CreateSubKey( subKey );
+            key.CreateSubKey( subKey ).Close();
          }
          catch ( Exception ex ) {
             ErrorLogging( ex );
@@ -1126,6 +1147,7 @@ namespace HConfig_NEO2
                   proc.Start();
                   // Waits with no timeout until registration finishes.
                   proc.WaitForExit();
+                  proc.Close();
                }
             }
          }

@@ -59,6 +59,15 @@ namespace HConfigNEO2.Tests
             Assert.Equal("Hwp.Document.100", Wizard.HKCR(".hwp", ""));
             Assert.Contains("Word.Document.odt.100", OpenWith(".hwp"));
             Assert.Equal("Word.Document.odt.100", Wizard.HKCR(".doc", ""));
+
+            // A program that only an earlier extension of the group has is found too.
+            using (var form = Wizard.Open())
+            {
+                form.Press("panel_2_Click");
+                Pick(form, Resources.str_Association_WordProcessor, "TALRETEC 한글");
+                form.Press("button_OK_Click");
+            }
+            Assert.Equal("Hwp.Document.100", Wizard.HKCR(".odt", ""));
         }
     }
 }

@@ -15,7 +15,7 @@ namespace HConfigNEO2.Tests
     {
         private const string Options = "/root/Common/OptionInfo/";
         private static readonly string Template = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "TALRETEC/User/Shared100/HwpTemplate/Doc/ko-KR/Normal100.hwtx");
-        private static readonly string[] ProductKeys = { @"Software\TALRETEC\Hwp\10.0", @"Software\TALRETEC\Hword\10.0", @"Software\TALRETEC\HCell\10.0", @"Software\TALRETEC\HShow\10.0" };
+        private static readonly string[] ProductKeys = { @"Software\TALRETEC\Hwp\10.0\Settings", @"Software\TALRETEC\Hword\10.0\Settings", @"Software\TALRETEC\HCell\10.0\Settings", @"Software\TALRETEC\HShow\10.0\Settings" };
 
         private static void MakeUserSettings()
         {

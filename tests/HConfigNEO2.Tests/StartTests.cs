@@ -2,6 +2,7 @@ using System.Linq;
 using System.Windows.Forms;
 using HConfig_NEO2;
 using HConfig_NEO2.Properties;
+using Microsoft.Win32;
 using Xunit;
 
 namespace HConfigNEO2.Tests
@@ -27,6 +28,23 @@ namespace HConfigNEO2.Tests
             }
         }
     
+        [Fact]
+        public void WithoutTheInstallPathItStillOpensAndHasNoSuiteFolder()
+        {
+            Wizard.Install();
+            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"Software\TALRETEC\Shared\Install Information\HOffice100", true))
+            {
+                key.DeleteValue("Path");
+            }
+            using (var form = Wizard.Open())
+            {
+                Assert.True(form.Get<Panel>("panel_Start").Visible);
+                string binPath = null;
+                Utils.Instance().GetBinPath(ref binPath);
+                Assert.Equal("", binPath);
+            }
+        }
+
         [Fact]
         public void TheEditionChoosesBetweenTheThemeAndTheLanguagePage()
         {
