@@ -760,11 +760,8 @@ namespace HConfig_NEO2
          // Info : binPath, utilsPath
 
          // A folder that is missing (no install path) holds no program to check.
-         DirectoryInfo binPathDic = Directory.Exists( exePath ) ? new DirectoryInfo( exePath ) : null;
-         DirectoryInfo utilsPathDic = Directory.Exists( utilsPath ) ? new DirectoryInfo( utilsPath ) : null;
-
-         FileSystemInfo[] binPathApps = binPathDic != null ? binPathDic.GetFileSystemInfos( "*.exe" ) : new FileSystemInfo[ 0 ];
-         FileSystemInfo[] utilsPathApps = utilsPathDic != null ? utilsPathDic.GetFileSystemInfos( "*.exe" ) : new FileSystemInfo[ 0 ];
+         FileSystemInfo[] binPathApps = Directory.Exists( exePath ) ? new DirectoryInfo( exePath ).GetFileSystemInfos( "*.exe" ) : new FileSystemInfo[ 0 ];
+         FileSystemInfo[] utilsPathApps = Directory.Exists( utilsPath ) ? new DirectoryInfo( utilsPath ).GetFileSystemInfos( "*.exe" ) : new FileSystemInfo[ 0 ];
 
          foreach ( FileSystemInfo app in binPathApps ) {
             try {
