@@ -1114,8 +1114,8 @@ namespace HConfig_NEO2
             this.textBox_Cab_Password.TabIndex = 10;
             this.textBox_Cab_Password.ReadOnlyChanged += new System.EventHandler(this.textBox_Cab_Password_ReadOnlyChanged);
             this.textBox_Cab_Password.TextChanged += new System.EventHandler(this.textBox_Cab_Password_TextChanged);
-            this.textBox_Cab_Password.GotFocus += new System.EventHandler(this.textBox_Cab_Password_GotFucus);
-            this.textBox_Cab_Password.LostFocus += new System.EventHandler(this.textBox_Cab_Password_LostFucus);
+            this.textBox_Cab_Password.GotFocus += new System.EventHandler(this.textBox_Cab_Password_GotFocus);
+            this.textBox_Cab_Password.LostFocus += new System.EventHandler(this.textBox_Cab_Password_LostFocus);
             // 
             // panel_update_4
             // 
@@ -1141,8 +1141,8 @@ namespace HConfig_NEO2
             this.textBox_Password.TabIndex = 8;
             this.textBox_Password.ReadOnlyChanged += new System.EventHandler(this.textBox_Password_ReadOnlyChanged);
             this.textBox_Password.TextChanged += new System.EventHandler(this.textBox_Password_TextChanged);
-            this.textBox_Password.GotFocus += new System.EventHandler(this.textBox_Password_GotFucus);
-            this.textBox_Password.LostFocus += new System.EventHandler(this.textBox_Password_LostFucus);
+            this.textBox_Password.GotFocus += new System.EventHandler(this.textBox_Password_GotFocus);
+            this.textBox_Password.LostFocus += new System.EventHandler(this.textBox_Password_LostFocus);
             // 
             // panel_update_3
             // 
@@ -1168,8 +1168,8 @@ namespace HConfig_NEO2
             this.textBox_Id.TabIndex = 6;
             this.textBox_Id.ReadOnlyChanged += new System.EventHandler(this.textBox_Id_ReadOnlyChanged);
             this.textBox_Id.TextChanged += new System.EventHandler(this.textBox_Id_TextChanged);
-            this.textBox_Id.GotFocus += new System.EventHandler(this.textBox_Id_GotFucus);
-            this.textBox_Id.LostFocus += new System.EventHandler(this.textBox_Id_LostFucus);
+            this.textBox_Id.GotFocus += new System.EventHandler(this.textBox_Id_GotFocus);
+            this.textBox_Id.LostFocus += new System.EventHandler(this.textBox_Id_LostFocus);
             // 
             // panel_update_2
             // 
@@ -1195,8 +1195,8 @@ namespace HConfig_NEO2
             this.textBox_Address.TabIndex = 4;
             this.textBox_Address.ReadOnlyChanged += new System.EventHandler(this.textBox_Address_ReadOnlyChanged);
             this.textBox_Address.TextChanged += new System.EventHandler(this.textBox_Address_TextChanged);
-            this.textBox_Address.GotFocus += new System.EventHandler(this.textBox_Address_GotFucus);
-            this.textBox_Address.LostFocus += new System.EventHandler(this.textBox_Address_LostFucus);
+            this.textBox_Address.GotFocus += new System.EventHandler(this.textBox_Address_GotFocus);
+            this.textBox_Address.LostFocus += new System.EventHandler(this.textBox_Address_LostFocus);
             // 
             // panel_update_method
             // 
@@ -1510,8 +1510,8 @@ namespace HConfig_NEO2
             this.button_Ok.TabStop = false;
             this.button_Ok.Text = Resources.btn_Ok;
             this.button_Ok.Click += new System.EventHandler(this.button_OK_Click);
-            this.button_Ok.GotFocus += new System.EventHandler(this.button_Ok_GotFucus);
-            this.button_Ok.LostFocus += new System.EventHandler(this.button_Ok_LostFucus);
+            this.button_Ok.GotFocus += new System.EventHandler(this.button_Ok_GotFocus);
+            this.button_Ok.LostFocus += new System.EventHandler(this.button_Ok_LostFocus);
             this.button_Ok.MouseEnter += new System.EventHandler(this.button_Ok_MouseEnter);
             this.button_Ok.MouseLeave += new System.EventHandler(this.button_Ok_MouseLeave);
             // 
@@ -1531,8 +1531,8 @@ namespace HConfig_NEO2
             this.button_Cancel.TabStop = false;
             this.button_Cancel.Text = Resources.btn_Cancel;
             this.button_Cancel.Click += new System.EventHandler(this.button_Cancel_Click);
-            this.button_Cancel.GotFocus += new System.EventHandler(this.button_Cancel_GotFucus);
-            this.button_Cancel.LostFocus += new System.EventHandler(this.button_Cancel_LostFucus);
+            this.button_Cancel.GotFocus += new System.EventHandler(this.button_Cancel_GotFocus);
+            this.button_Cancel.LostFocus += new System.EventHandler(this.button_Cancel_LostFocus);
             this.button_Cancel.MouseEnter += new System.EventHandler(this.button_Cancel_MouseEnter);
             this.button_Cancel.MouseLeave += new System.EventHandler(this.button_Cancel_MouseLeave);
             // 
@@ -1758,8 +1758,8 @@ namespace HConfig_NEO2
             this.button_Finish.TabStop = false;
             this.button_Finish.Text = Resources.btn_Finish;
             this.button_Finish.Click += new System.EventHandler(this.button_Finish_Click);
-            this.button_Finish.GotFocus += new System.EventHandler(this.button_Finish_GotFucus);
-            this.button_Finish.LostFocus += new System.EventHandler(this.button_Finish_LostFucus);
+            this.button_Finish.GotFocus += new System.EventHandler(this.button_Finish_GotFocus);
+            this.button_Finish.LostFocus += new System.EventHandler(this.button_Finish_LostFocus);
             this.button_Finish.MouseEnter += new System.EventHandler(this.button_Finish_MouseEnter);
             this.button_Finish.MouseLeave += new System.EventHandler(this.button_Finish_MouseLeave);
             // 

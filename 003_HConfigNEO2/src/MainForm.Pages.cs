@@ -612,7 +612,7 @@ namespace HConfig_NEO2
         {
             // The flag is set before changing pages so the finish page sees that the quick
             // defaults were chosen.
-            utils.is_Seleced_Default = true;
+            utils.is_Selected_Default = true;
             Change_To_Finish_Page();
         }
 
@@ -1278,10 +1278,10 @@ namespace HConfig_NEO2
         {
             bool bReturn = true;
 
-            bool isFoucused_addr = false;
-            bool isFoucused_idd = false;
-            bool isFoucused_pass = false;
-            bool isFoucused_cabpass = false;
+            bool isFocused_addr = false;
+            bool isFocused_id = false;
+            bool isFocused_pass = false;
+            bool isFocused_cabpass = false;
 
             if (radio_update_2.Checked == true)
             {
@@ -1290,29 +1290,29 @@ namespace HConfig_NEO2
                 if (textBox_Address.Text.Length == 0)
                 {
                     MessageBox.Show(Properties.Resources.str_Update_Empty_Address, Properties.Resources.dlg_Title);
-                    isFoucused_addr = true;
+                    isFocused_addr = true;
                     bReturn = false;
                 }
                 else if (textBox_Id.Text.Length == 0)
                 {
                     MessageBox.Show(Properties.Resources.str_Update_Empty_Id, Properties.Resources.dlg_Title);
-                    isFoucused_idd = true;
+                    isFocused_id = true;
                     bReturn = false;
                 }
                 else if (textBox_Password.Text.Length == 0)
                 {
                     MessageBox.Show(Properties.Resources.str_Update_Empty_Pass, Properties.Resources.dlg_Title);
-                    isFoucused_pass = true;
+                    isFocused_pass = true;
                     bReturn = false;
                 }
                 else if (textBox_Cab_Password.Text.Length == 0)
                 {
                     MessageBox.Show(Properties.Resources.str_Update_Empty_Cab_Pass, Properties.Resources.dlg_Title);
-                    isFoucused_cabpass = true;
+                    isFocused_cabpass = true;
                     bReturn = false;
                 }
 
-                if (isFoucused_addr || isFoucused_idd || isFoucused_pass || isFoucused_cabpass)
+                if (isFocused_addr || isFocused_id || isFocused_pass || isFocused_cabpass)
                 {
                     // The loop selects the Update tab only if that tab is still in TabPages. A tab
                     // removed from the control gets no focus change.
@@ -1322,19 +1322,19 @@ namespace HConfig_NEO2
                         {
                             this.tabControl1.SelectedTab = t_page;
 
-                            if (isFoucused_addr)
+                            if (isFocused_addr)
                             {
                                 textBox_Address.Focus();
                             }
-                            else if (isFoucused_idd)
+                            else if (isFocused_id)
                             {
                                 textBox_Id.Focus();
                             }
-                            else if (isFoucused_pass)
+                            else if (isFocused_pass)
                             {
                                 textBox_Password.Focus();
                             }
-                            else if (isFoucused_cabpass)
+                            else if (isFocused_cabpass)
                             {
                                 textBox_Cab_Password.Focus();
                             }

@@ -295,7 +295,7 @@ namespace HConfig_NEO2
         /// The text box and its surrounding panel share a background so the panel reads as the
         /// box's frame. Both must be changed together.
         /// </summary>
-        private void textBox_Address_GotFucus(object sender, EventArgs e)
+        private void textBox_Address_GotFocus(object sender, EventArgs e)
         {
             // Editable and focused text is dark (51), and editable but unfocused text is mid gray
             // (127). Read-only text stays light gray (197) on 250 gray whether or not the box has
@@ -313,7 +313,7 @@ namespace HConfig_NEO2
                 panel_update_2.BackColor = Color.FromArgb(250, 250, 250);
             }
         }
-        private void textBox_Address_LostFucus(object sender, EventArgs e)
+        private void textBox_Address_LostFocus(object sender, EventArgs e)
         {
             if (textBox_Address.ReadOnly == false)
             {
@@ -351,7 +351,7 @@ namespace HConfig_NEO2
         /// <summary>
         /// Same three-state styling as the address box, applied to the ID box and its frame panel.
         /// </summary>
-        private void textBox_Id_GotFucus(object sender, EventArgs e)
+        private void textBox_Id_GotFocus(object sender, EventArgs e)
         {
             if (textBox_Id.ReadOnly == false)
             {
@@ -366,7 +366,7 @@ namespace HConfig_NEO2
                 panel_update_3.BackColor = Color.FromArgb(250, 250, 250);
             }
         }
-        private void textBox_Id_LostFucus(object sender, EventArgs e)
+        private void textBox_Id_LostFocus(object sender, EventArgs e)
         {
             if (textBox_Id.ReadOnly == false)
             {
@@ -400,7 +400,7 @@ namespace HConfig_NEO2
         /// <summary>
         /// Same three-state styling, applied to the password box and its frame panel.
         /// </summary>
-        private void textBox_Password_GotFucus(object sender, EventArgs e)
+        private void textBox_Password_GotFocus(object sender, EventArgs e)
         {
             if (textBox_Password.ReadOnly == false)
             {
@@ -415,7 +415,7 @@ namespace HConfig_NEO2
                 panel_update_4.BackColor = Color.FromArgb(250, 250, 250);
             }
         }
-        private void textBox_Password_LostFucus(object sender, EventArgs e)
+        private void textBox_Password_LostFocus(object sender, EventArgs e)
         {
             if (textBox_Password.ReadOnly == false)
             {
@@ -449,7 +449,7 @@ namespace HConfig_NEO2
         /// <summary>
         /// Same three-state styling, applied to the cab password box and its frame panel.
         /// </summary>
-        private void textBox_Cab_Password_GotFucus(object sender, EventArgs e)
+        private void textBox_Cab_Password_GotFocus(object sender, EventArgs e)
         {
             if (textBox_Cab_Password.ReadOnly == false)
             {
@@ -464,7 +464,7 @@ namespace HConfig_NEO2
                 panel_update_5.BackColor = Color.FromArgb(250, 250, 250);
             }
         }
-        private void textBox_Cab_Password_LostFucus(object sender, EventArgs e)
+        private void textBox_Cab_Password_LostFocus(object sender, EventArgs e)
         {
             if (textBox_Cab_Password.ReadOnly == false)
             {
@@ -517,7 +517,7 @@ namespace HConfig_NEO2
         /// Focus color (62, 98, 187) takes priority over the hover color (144, 165, 220), and the
         /// resting color is 197 gray.
         /// </summary>
-        private void button_Cancel_GotFucus(object sender, EventArgs e)
+        private void button_Cancel_GotFocus(object sender, EventArgs e)
         {
             button_Cancel.FlatAppearance.BorderColor = Color.FromArgb(62, 98, 187);
         }
@@ -525,7 +525,7 @@ namespace HConfig_NEO2
         /// When focus is lost the border cannot be read back from the mouse, so the tracked hover
         /// flag decides between the hover color and the resting color.
         /// </summary>
-        private void button_Cancel_LostFucus(object sender, EventArgs e)
+        private void button_Cancel_LostFocus(object sender, EventArgs e)
         {
             if (is_button_Cancel_mouseOver == false)
             {
@@ -568,11 +568,11 @@ namespace HConfig_NEO2
         /// <summary>
         /// Same focus and hover rules as the cancel button.
         /// </summary>
-        private void button_Ok_GotFucus(object sender, EventArgs e)
+        private void button_Ok_GotFocus(object sender, EventArgs e)
         {
             button_Ok.FlatAppearance.BorderColor = Color.FromArgb(62, 98, 187);
         }
-        private void button_Ok_LostFucus(object sender, EventArgs e)
+        private void button_Ok_LostFocus(object sender, EventArgs e)
         {
             if (is_button_Ok_mouseOver == false)
             {
@@ -611,11 +611,11 @@ namespace HConfig_NEO2
         /// <summary>
         /// Same focus and hover rules as the cancel button.
         /// </summary>
-        private void button_Finish_GotFucus(object sender, EventArgs e)
+        private void button_Finish_GotFocus(object sender, EventArgs e)
         {
             button_Finish.FlatAppearance.BorderColor = Color.FromArgb(62, 98, 187);
         }
-        private void button_Finish_LostFucus(object sender, EventArgs e)
+        private void button_Finish_LostFocus(object sender, EventArgs e)
         {
             if (is_button_Finish_mouseOver == false)
             {

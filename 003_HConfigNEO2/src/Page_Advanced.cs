@@ -87,7 +87,7 @@ namespace HConfig_NEO2
 			return retVal;
 		}
 
-        public override bool DoJobs(bool is_Seleced_Default)
+        public override bool DoJobs(bool is_Selected_Default)
         {
             bool retVal = true;
 
@@ -102,7 +102,7 @@ namespace HConfig_NEO2
             }
 
 			// The default option always turns OpenCL back on, whatever the box says.
-			if (is_Seleced_Default)
+			if (is_Selected_Default)
 			{
 				disableOpenCL = disableOpenCL_0_use;
 

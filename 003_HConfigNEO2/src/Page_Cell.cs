@@ -208,7 +208,7 @@ namespace HConfig_NEO2
 
 			return retVal;
 		}
-		public override bool DoJobs(bool is_Seleced_Default)
+		public override bool DoJobs(bool is_Selected_Default)
 		{
 			bool retVal = true;
 
@@ -240,7 +240,7 @@ namespace HConfig_NEO2
                 }
             }
 
-			if (is_Seleced_Default)
+			if (is_Selected_Default)
 			{
 				this.isAppDefaultChecked = true;
 				this.isUserdataDefaultChecked = true;
@@ -258,7 +258,7 @@ namespace HConfig_NEO2
 
 
 			// 대단위 통합문서 모드에서 HCellAxReg.exe 실행
-			if (!is_Seleced_Default && isBigCell)
+			if (!is_Selected_Default && isBigCell)
 			{
 				// bin 경로 가져오기
 				string strBinPath = "";

@@ -24,7 +24,7 @@ namespace HConfig_NEO2
         #endregion
         #region Abstract Functions
         public abstract bool Initialize();
-        public abstract bool DoJobs(bool is_Seleced_Default);
+        public abstract bool DoJobs(bool is_Selected_Default);
         #endregion
     }
     #endregion
@@ -115,7 +115,7 @@ internal class Page_Hword : Page_Classes
     #endregion
 
     #region DoJobs
-    public override bool DoJobs(bool is_Seleced_Default)
+    public override bool DoJobs(bool is_Selected_Default)
     {
         //============================================================
         // 설정 적용
@@ -156,7 +156,7 @@ internal class Page_Hword : Page_Classes
             }
         }
 
-        if (is_Seleced_Default)
+        if (is_Selected_Default)
         {
             this.isAppDefaultChecked = true;
             this.isUserdataDefaultChecked = true;
@@ -328,7 +328,7 @@ internal class Page_Security : Page_Classes
     #endregion
 
     #region DoJobs
-    public override bool DoJobs(bool is_Seleced_Default)
+    public override bool DoJobs(bool is_Selected_Default)
     {
         //============================================================
         // 설정 적용
@@ -364,7 +364,7 @@ internal class Page_Security : Page_Classes
         //============================================================
         // 기본 값 사용의 경우
         //============================================================
-        if (is_Seleced_Default)
+        if (is_Selected_Default)
         {
             disableAppShieldValue = appShield_0_use;
             disableBlackFortValue = blackFort_0_use;
@@ -593,7 +593,7 @@ internal class Page_Theme : Page_Classes
     }
     #endregion
     #region DoJobs
-    public override bool DoJobs(bool is_Seleced_Default)
+    public override bool DoJobs(bool is_Selected_Default)
     {
         //============================================================
         // 설정 적용
@@ -618,7 +618,7 @@ internal class Page_Theme : Page_Classes
         {
             if (utils.installed_Hwp100 == true)
             {
-                if (is_Seleced_Default)
+                if (is_Selected_Default)
                 {
                     utils.themeInfoXml.SetAttributeValue(utils.hwpUxXmlNodePath, "value", themeDrameza2016);
                 }
@@ -636,7 +636,7 @@ internal class Page_Theme : Page_Classes
             }
             if (utils.installed_HShow100 == true)
             {
-                if (is_Seleced_Default)
+                if (is_Selected_Default)
                 {
                     utils.themeInfoXml.SetAttributeValue(utils.hshowUxXmlNodePath, "value", themeDrameza2016);
                 }
@@ -654,7 +654,7 @@ internal class Page_Theme : Page_Classes
             }
             if (utils.installed_HCell100 == true)
             {
-                if (is_Seleced_Default)
+                if (is_Selected_Default)
                 {
                     utils.themeInfoXml.SetAttributeValue(utils.hcellUxXmlNodePath, "value", themeDrameza2016);
                 }
@@ -672,7 +672,7 @@ internal class Page_Theme : Page_Classes
             }
             if (utils.installed_Hword100 == true)
             {
-                if (is_Seleced_Default)
+                if (is_Selected_Default)
                 {
                     utils.themeInfoXml.SetAttributeValue(utils.hwordUxXmlNodePath, "value", themeDrameza2016);
                 }
@@ -797,7 +797,7 @@ internal class Page_Association : Page_Classes
     }
     #endregion
     #region DoJobs
-    public override bool DoJobs(bool is_Seleced_Default)
+    public override bool DoJobs(bool is_Selected_Default)
     {
         //============================================================
         // HKCU 설정 프로그램 ID 설정 함수..
@@ -923,7 +923,7 @@ internal class Page_Update : Page_Classes
     #endregion
 
     #region DoJobs
-    public override bool DoJobs(bool is_Seleced_Default)
+    public override bool DoJobs(bool is_Selected_Default)
     {
         //============================================================
         // 설정 적용

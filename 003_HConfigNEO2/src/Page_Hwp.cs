@@ -203,7 +203,7 @@ namespace HConfig_NEO2
 
 			return retVal;
 		}
-		public override bool DoJobs(bool is_Seleced_Default)
+		public override bool DoJobs(bool is_Selected_Default)
 		{
 			bool retVal = true;
 
@@ -235,7 +235,7 @@ namespace HConfig_NEO2
             }
 
 			// The default option turns on both the settings reset and the template delete.
-			if (is_Seleced_Default)
+			if (is_Selected_Default)
 			{
 				this.isAppDefaultChecked = true;
 				this.isUserdataDefaultChecked = true;

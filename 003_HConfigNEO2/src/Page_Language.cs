@@ -66,7 +66,7 @@ namespace HConfig_NEO2
             return retVal;
         }
 
-        public override bool DoJobs(bool is_Seleced_Default)
+        public override bool DoJobs(bool is_Selected_Default)
         {
             bool retVal = true;
 			// Same light size guard as Initialize, so the two methods stay consistent.
@@ -77,7 +77,7 @@ namespace HConfig_NEO2
 
 				// The default culture is written after the selected one, so it overwrites the
 				// value SetCultureName just stored.
-				if (is_Seleced_Default)
+				if (is_Selected_Default)
 				{
 					SetDefaultCultureName();
 				}

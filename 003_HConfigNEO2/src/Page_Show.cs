@@ -83,7 +83,7 @@ namespace HConfig_NEO2
 
 			return retVal;
 		}
-		public override bool DoJobs(bool is_Seleced_Default)
+		public override bool DoJobs(bool is_Selected_Default)
 		{
 			bool retVal = true;
 
@@ -115,7 +115,7 @@ namespace HConfig_NEO2
                 }
             }
 
-			if (is_Seleced_Default)
+			if (is_Selected_Default)
 			{
 				// The default option forces a full reset of the HShow user settings below.
 				this.isAppDefaultChecked = true;

@@ -222,7 +222,7 @@ namespace HConfig_NEO2
          installed_Viewer100 = false;
          is_Update_Only = false;
          is_TopPanel_Dragged = false;
-         is_Seleced_Default = false;
+         is_Selected_Default = false;
 
          page_class = new List<Page_Classes>();
          page_theme = null;
@@ -893,7 +893,7 @@ namespace HConfig_NEO2
          bool ret = true;
          
          foreach ( var page in page_class ) {
-            page.DoJobs( is_Seleced_Default );
+            page.DoJobs( is_Selected_Default );
          }
 
          return ret;
@@ -1379,7 +1379,7 @@ namespace HConfig_NEO2
       }
 
       // property
-      internal bool is_Seleced_Default { get; set; }
+      internal bool is_Selected_Default { get; set; }
       internal bool is_Update_Only { get; private set; }
       internal bool is_RTL_cultureName { get; private set; }
       internal string cultureName { get; private set; }
