@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Reflection;
-using System.Windows;
-using System.Xml.Serialization;
 using HwpDialogModule;
 using TalretecOfficeModule;
 using System.Runtime.ExceptionServices;
@@ -22,10 +19,6 @@ namespace HwpCtrl
 
         public HwpCtrlDllResolverCli()
         {
-            string exeLocation = System.Reflection.Assembly.GetExecutingAssembly().Location;
-            // Keeps the trailing separator, so "dir\a.dll" gives "dir\" (and "dir/a.dll" "dir/").
-            string exeFilePath = exeLocation.Substring(0, exeLocation.LastIndexOf(Path.DirectorySeparatorChar) + 1);
-
             // These handlers serve the current domain only, not the one created in Init, until Dispose.
             AppDomain.CurrentDomain.AssemblyResolve += OnAssemblyResolve;
             AppDomain.CurrentDomain.AssemblyLoad += OnAssemblyLoad;
@@ -44,7 +37,8 @@ namespace HwpCtrl
 
         public void Init()
         {
-            string exeLocation = System.Reflection.Assembly.GetExecutingAssembly().Location;
+            string exeLocation = Assembly.GetExecutingAssembly().Location;
+            // Keeps the trailing separator, so "dir\a.dll" gives "dir\" (and "dir/a.dll" "dir/").
             string exeFilePath = exeLocation.Substring(0, exeLocation.LastIndexOf(Path.DirectorySeparatorChar) + 1);
 
             AppDomainSetup appDmSetup = new AppDomainSetup();
@@ -54,7 +48,7 @@ namespace HwpCtrl
             // for the control's libraries.
             m_Domain = AppDomain.CreateDomain("HwpCtrl", null, appDmSetup);
 
-            Type type = new HwpCtrlProxyLoader().GetType();
+            Type type = typeof(HwpCtrlProxyLoader);
             string assemblyString = type.Assembly.FullName;
                 
             m_Loader = m_Domain.CreateInstanceAndUnwrap(assemblyString, type.FullName) as HwpCtrlProxyLoader;
@@ -115,14 +109,12 @@ namespace HwpCtrl
 
         private Assembly OnAssemblyResolve(object sender, ResolveEventArgs args)
         {
-            bool isContained = true;
             Assembly foundAssembly = null;
-            string exeLocation = System.Reflection.Assembly.GetExecutingAssembly().Location; //Target Dll를 찾기 위한 경로.
+            string exeLocation = Assembly.GetExecutingAssembly().Location; //Target Dll를 찾기 위한 경로.
             string exeFilePath = exeLocation.Substring(0, exeLocation.LastIndexOf(Path.DirectorySeparatorChar) + 1);
 
             AssemblyName asmName = new AssemblyName(args.Name);
 
-            foundAssembly = null;
             if (m_AssemblyDic == null)
             {
                 m_AssemblyDic = new Dictionary<string, Assembly>();
@@ -138,7 +130,7 @@ namespace HwpCtrl
 
             // Satellite resource requests return null so the runtime falls back to neutral
             // resources; probing for a missing .resources.dll here would make LoadFrom throw.
-            if (asmName.Name.Contains(".resources") == isContained)
+            if (asmName.Name.Contains(".resources"))
             {
                 return null;
             }
@@ -162,9 +154,9 @@ namespace HwpCtrl
         #region IDisposable Members
 
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 ReleaseManaged();
             }

@@ -10,35 +10,34 @@ namespace CyviNix
         private unsafe SNSEngine* m_NativePointer;
         public unsafe SNSEngineProxy(IOfficeFrameworkSiteCli officeFrameworkSite)
         {
-            SNSEngine* num;
-            SNSEngine* num2;
-            IntPtr intPtr = SiteCreator.CreateOfficeFrameworkSite(officeFrameworkSite);
-            IOfficeFrameworkSite* ptr = (IOfficeFrameworkSite*)intPtr.ToPointer();
-            num = (SNSEngine*)(void*)MSVCSupportExports.ucrtbased_10_dll.@new(new UIntPtr(1u));
-            bool flag = false;
+            SNSEngine* memory;
+            SNSEngine* engine;
+            IOfficeFrameworkSite* site = (IOfficeFrameworkSite*)SiteCreator.CreateOfficeFrameworkSite(officeFrameworkSite).ToPointer();
+            memory = (SNSEngine*)MSVCSupportExports.ucrtbased_10_dll.@new(new UIntPtr(1u));
+            bool constructed = false;
             try
             {
-                if (num != null)
+                if (memory != null)
                 {
-                    num2 = SNSEngine.Construct(num, ptr);
-                    flag = true;
+                    engine = SNSEngine.Construct(memory, site);
+                    constructed = true;
                 }
                 else
                 {
-                    num2 = null;
-                    flag = true;
+                    engine = null;
+                    constructed = true;
                 }
             }
             finally
             {
-                // If Construct throws, flag stays false and the raw allocation is deleted here, so
-                // a failed construction leaks nothing.
-                if (!flag)
+                // If Construct throws, constructed stays false and the raw allocation is deleted
+                // here, so a failed construction leaks nothing.
+                if (!constructed)
                 {
-                    MSVCSupportExports.ucrtbased_10_dll.delete((void*)num);
+                    MSVCSupportExports.ucrtbased_10_dll.delete(memory);
                 }
             }
-            m_NativePointer = num2;
+            m_NativePointer = engine;
         }
         ~SNSEngineProxy()
         {
@@ -50,21 +49,19 @@ namespace CyviNix
             // The native memory is already freed, so the finalizer has nothing left to do.
             GC.SuppressFinalize(this);
         }
-        private void MyDispose()
+        private void ReleaseManaged()
         {
             this.ReleaseNative();
         }
         private unsafe void ReleaseNative()
         {
-            SNSEngine* ptr;
-            SNSEngine* ptr2 = this.m_NativePointer;
-            if (ptr2 != null)
+            SNSEngine* engine = this.m_NativePointer;
+            if (engine != null)
             {
-                ptr = ptr2;
                 // The engine is destructed while its memory is still allocated, and only then
                 // deleted.
-                SNSEngine.Destruct(ptr);
-                MSVCSupportExports.ucrtbased_10_dll.delete((void*)ptr);
+                SNSEngine.Destruct(engine);
+                MSVCSupportExports.ucrtbased_10_dll.delete(engine);
                 // Clearing the pointer makes later calls no-ops, so Dispose and the finalizer
                 // never free the engine twice.
                 this.m_NativePointer = null;
@@ -76,7 +73,7 @@ namespace CyviNix
             // Both paths end in ReleaseNative.
             if (disposing)
             {
-                this.MyDispose();
+                this.ReleaseManaged();
                 return;
             }
             this.ReleaseNative();
