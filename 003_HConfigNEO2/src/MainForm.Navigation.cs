@@ -1,11 +1,6 @@
 using System;
-using System.Resources;
 using System.Windows.Forms;
-using System.Security.Permissions;
-using System.Security.Cryptography;
 using System.Drawing;
-using System.Net.NetworkInformation;
-using System.Net.Sockets;
 
 #region HConfig
 namespace HConfig_NEO2

@@ -122,7 +122,7 @@ namespace HConfig_NEO2
                 comboBox_theme_1.SelectedIndex = utils.page_theme.cursorNum;
                 // Only the image is set here. The description label keeps its resource text until
                 // the user commits a theme change.
-                img_theme_1.Image = (Image)utils.page_theme.theme_bitmap[utils.page_theme.cursorNum];
+                img_theme_1.Image = utils.page_theme.theme_bitmap[utils.page_theme.cursorNum];
             }
         }
 
@@ -701,7 +701,7 @@ namespace HConfig_NEO2
                     // SelectionChangeCommitted fires only for user picks, so setting SelectedIndex
                     // in Set_Control_Page_Theme does not run this. theme_description must line up
                     // with theme_bitmap by index.
-                    img_theme_1.Image = (Image)utils.page_theme.theme_bitmap[comboBox_theme_1.SelectedIndex];
+                    img_theme_1.Image = utils.page_theme.theme_bitmap[comboBox_theme_1.SelectedIndex];
                     utils.page_theme.cursorNum = comboBox_theme_1.SelectedIndex;
                     str_theme_4.Text = utils.page_theme.theme_description[comboBox_theme_1.SelectedIndex];
                 }

@@ -80,16 +80,16 @@ internal class Page_Hword : Page_Classes
         isAppDefaultChecked     = false;
         isUserdataDefaultChecked= false;
         
-        bool   bCmdRestRGS      = true;
+        bool   bCmdRegRGS      = true;
         string cmdRegRgsPath    = "";
         utils.GetBinPath(ref cmdRegRgsPath);
 
         if (!utils.MakeCmdRegRGS() )
         {
-            bCmdRestRGS = false;
+            bCmdRegRGS = false;
         }
 
-        if (bCmdRestRGS)
+        if (bCmdRegRGS)
         {
             //------------------------------------------------------------
             // 세선 언어설정에 따라 한글 HOffice에 대한 hkcu 가 설정

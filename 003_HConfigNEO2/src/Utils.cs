@@ -749,7 +749,6 @@ namespace HConfig_NEO2
             // failure result from this check.
             Environment.Exit( 0 );
          }
-         Process[] p = Process.GetProcesses();
 
          string exePath = "";
          string utilsPath = "";
