@@ -173,8 +173,8 @@ namespace HConfig_NEO2
             TabPage _tabPage = this.tabControl1.TabPages[e.Index];
             Rectangle _tabBounds = this.tabControl1.GetTabRect(e.Index); 
 
-            SolidBrush _textBrush = new System.Drawing.SolidBrush(Color.WhiteSmoke);
-            SolidBrush _textBrush1 = new System.Drawing.SolidBrush(Color.Black);
+            SolidBrush _fillBrush = new System.Drawing.SolidBrush(Color.WhiteSmoke);
+            SolidBrush _textBrush = new System.Drawing.SolidBrush(Color.Black);
             StringFormat _sf = new StringFormat();
             _sf.Alignment = StringAlignment.Center;
             _sf.LineAlignment = StringAlignment.Center;
@@ -196,20 +196,20 @@ namespace HConfig_NEO2
             {
                 // Selected tabs get a white fill and blue text, and the rest get a WhiteSmoke fill
                 // and black text. Both brushes are created per item and are disposed at the end.
-                _textBrush.Color = Color.White;
-                _textBrush1.Color = Color.FromArgb(76, 115, 213);
+                _fillBrush.Color = Color.White;
+                _textBrush.Color = Color.FromArgb(76, 115, 213);
                 //더 넓게 그림
                 _tabBounds.Inflate(2, 2);
             }
 
             // The fill must come before DrawString, or it would paint over the caption.
-            e.Graphics.FillRectangle(_textBrush, _tabBounds);
+            e.Graphics.FillRectangle(_fillBrush, _tabBounds);
 
-            e.Graphics.DrawString(_tabPage.Text, e.Font, _textBrush1, _tabBounds, _sf);
+            e.Graphics.DrawString(_tabPage.Text, e.Font, _textBrush, _tabBounds, _sf);
             e.Graphics.ResetTransform();
 
+            _fillBrush.Dispose();
             _textBrush.Dispose();
-            _textBrush1.Dispose();
             _sf.Dispose();
         }
 
